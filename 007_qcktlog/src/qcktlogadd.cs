@@ -1,22 +1,22 @@
 using System;
 
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.State;
-using Norvano.VW.RT.WebUtilities;
-using Norvano.VW.RT.WebTemplateLib;
-using Norvano.VW.RT.Web;
-using Norvano.VW.RT.Web.CommonMethods;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.WebUtilities;
+using Ramco.VW.RT.WebTemplateLib;
+using Ramco.VW.RT.Web;
+using Ramco.VW.RT.Web.CommonMethods;
 
 using System.Web;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 
-using Norvano.VW.RT.Web.Controls.IGXControls;
-using Norvano.SM.RT.IGXControls.UTIGX;
+using Ramco.VW.RT.Web.Controls.IGXControls;
+using Ramco.SM.RT.IGXControls.UTIGX;
 
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace qcktlog_
 {
