@@ -17,6 +17,16 @@ namespace Callouts.Tests
     /// </summary>
     public class CalloutTests
     {
+        // What the runtime hands the hooks; xunit makes a new instance for each test.
+        private Dictionary<string, object> dContextItems = new Dictionary<string, object>();
+        private Hashtable htContextItems = new Hashtable();
+        private ISessionManager ISManager = new SessionManager();
+        private IMessage IMsg = new Message();
+        private IScreenObjectLauncher IHandler = null;
+        private IDataBroker IDBroker = null;
+        private Exception ex = new Exception("service failed");
+        private bool bServiceResult = true;
+
         public static IEnumerable<object[]> Screens()
         {
             foreach (string sScreen in new string[] { "sysqckcomhis_.sysqckpartconsdtl", "sysqckcomhis_.sysqckremhis",
@@ -43,9 +53,6 @@ namespace Callouts.Tests
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Create(sScreen);
             IContext ISMContext = (IContext)oCallOut;
-            ISessionManager ISManager = new SessionManager();
-            Dictionary<string, object> dContextItems = new Dictionary<string, object>();
-            Hashtable htContextItems = new Hashtable();
 
             Assert.True(oCallOut.Constructor_Start(ref dContextItems));
             Assert.True(oCallOut.Constructor_Start(ref htContextItems));
@@ -72,8 +79,6 @@ namespace Callouts.Tests
         {
             object oScreen = Create(sScreen);
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
-            Dictionary<string, object> dContextItems = new Dictionary<string, object>();
-            Hashtable htContextItems = new Hashtable();
 
             oCallOut.ResetControls_Start(ref dContextItems);
             oCallOut.ResetControls_Start(ref htContextItems);
@@ -88,8 +93,6 @@ namespace Callouts.Tests
             object oScreen = Create(sScreen);
             IILBO oIlbo = (IILBO)oScreen;
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
-            Dictionary<string, object> dContextItems = new Dictionary<string, object>();
-            Hashtable htContextItems = new Hashtable();
             string sLinkID = "", sDataItemName = "qty", sValue = "3", sControlID = "btnSave", sVariable = "user";
             long nInstance = 1;
 
@@ -141,8 +144,6 @@ namespace Callouts.Tests
             object oScreen = Create(sScreen);
             IContext oContext = (IContext)oScreen;
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
-            Dictionary<string, object> dContextItems = new Dictionary<string, object>();
-            Hashtable htContextItems = new Hashtable();
             string sContextName = "ouinstance";
 
             oContext.SetContextValue(sContextName, "2");
@@ -160,15 +161,7 @@ namespace Callouts.Tests
             IILBO oIlbo = (IILBO)oScreen;
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
             IContext ISMContext = (IContext)oScreen;
-            ISessionManager ISManager = new SessionManager();
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            Dictionary<string, object> dContextItems = new Dictionary<string, object>();
-            Hashtable htContextItems = new Hashtable();
-            Exception ex = new Exception("service failed");
             string sServiceName = "", sTargetURL;
-            bool bServiceResult = true;
 
             Assert.True(oIlbo.PreProcess1());
             Assert.True(oIlbo.PreProcess2());
@@ -195,31 +188,24 @@ namespace Callouts.Tests
             object oScreen = Create(sScreen);
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
             IContext ISMContext = (IContext)oScreen;
-            ISessionManager ISManager = new SessionManager();
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
             VWRequestState reqState = new VWRequestState();
-            Exception ex = new Exception("service failed");
             IAsyncResult ar = new Action(() => { }).BeginInvoke(null, null);
-            bool bServiceResult = true;
 
-            Assert.True(oCallOut.BeginPerformTask_Start(null, reqState, ref htContextItems));
-            Assert.True(oCallOut.BeginPerformTask_After_Context(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
-            Assert.True(oCallOut.BeginPerformTask_Before_ExecuteService(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+            Assert.True(oCallOut.BeginPerformTask_Start(null, reqState, ref dContextItems));
+            Assert.True(oCallOut.BeginPerformTask_After_Context(null, reqState, ref dContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+            Assert.True(oCallOut.BeginPerformTask_Before_ExecuteService(null, reqState, ref dContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Assert.True(oCallOut.BeginExecuteService_Start(null, reqState));
             Assert.True(oCallOut.BeginExecuteService_ErrHdlr(null, reqState, ref ex));
-            Assert.True(oCallOut.BeginPerformTask_After_ExecuteService(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            Assert.True(oCallOut.BeginPerformTask_ErrHdlr(null, reqState, ref htContextItems, ref ex));
-            Assert.True(oCallOut.BeginPerformTask_End(null, reqState, ref htContextItems));
+            Assert.True(oCallOut.BeginPerformTask_After_ExecuteService(null, reqState, ref dContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+            Assert.True(oCallOut.BeginPerformTask_ErrHdlr(null, reqState, ref dContextItems, ref ex));
+            Assert.True(oCallOut.BeginPerformTask_End(null, reqState, ref dContextItems));
             Assert.True(oCallOut.EndPerformTask_Start(ar));
-            Assert.True(oCallOut.EndPerformTask_After_Context(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+            Assert.True(oCallOut.EndPerformTask_After_Context(ar, ref dContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Assert.True(oCallOut.EndExecuteService_End(ref ar));
             Assert.True(oCallOut.EndExecuteService_ErrHdlr(ref ar, ref ex));
-            Assert.True(oCallOut.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            Assert.True(oCallOut.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
-            Assert.True(oCallOut.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+            Assert.True(oCallOut.EndPerformTask_After_ExecuteService(ar, ref dContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+            Assert.True(oCallOut.EndPerformTask_ErrHdlr(ar, ref dContextItems, ref ex));
+            Assert.True(oCallOut.EndPerformTask_End(ar, ref dContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
         }
 
         private static void Report(object oScreen)
