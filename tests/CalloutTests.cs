@@ -214,32 +214,14 @@ namespace Callouts.Tests
             oFillMessageObject.Invoke(oScreen, new object[] { "screen : SetDataItem()", "ILBO0007", "bad value" });
         }
 
-        [Theory, MemberData(nameof(Screens))]
-        public void ReportsAnErrorToTheSessionsMessages(string sScreen)
+        /// <summary>
+        /// Reports inside a request whose session holds a new SessionManager under sKey, and
+        /// answers that session manager's messages.
+        /// </summary>
+        private static List<string[]> ReportInSession(object oScreen, string sKey)
         {
             SessionManager oSessionManager = new SessionManager();
-            HttpContext.Current = Example.Program.OpenSession("SessionManager", oSessionManager);
-            try
-            {
-                Report(Create(sScreen));
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
-
-            List<string[]> oMessages = ((Message)oSessionManager.GetMessageObject()).Messages;
-            Assert.Equal(new string[] { "ILBO0007", "bad value", "screen : SetDataItem()", "", "5" }, Assert.Single(oMessages));
-        }
-
-        [Theory, MemberData(nameof(Screens))]
-        public void RecordsNothingOutsideARequestOrWithoutASessionManager(string sScreen)
-        {
-            object oScreen = Create(sScreen);
-            Report(oScreen);
-
-            SessionManager oSessionManager = new SessionManager();
-            HttpContext.Current = Example.Program.OpenSession("OtherManager", oSessionManager);
+            HttpContext.Current = Example.Program.OpenSession(sKey, oSessionManager);
             try
             {
                 Report(oScreen);
@@ -248,7 +230,22 @@ namespace Callouts.Tests
             {
                 HttpContext.Current = null;
             }
-            Assert.Empty(((Message)oSessionManager.GetMessageObject()).Messages);
+            return ((Message)oSessionManager.GetMessageObject()).Messages;
+        }
+
+        [Theory, MemberData(nameof(Screens))]
+        public void ReportsAnErrorToTheSessionsMessages(string sScreen)
+        {
+            List<string[]> oMessages = ReportInSession(Create(sScreen), "SessionManager");
+            Assert.Equal(new string[] { "ILBO0007", "bad value", "screen : SetDataItem()", "", "5" }, Assert.Single(oMessages));
+        }
+
+        [Theory, MemberData(nameof(Screens))]
+        public void RecordsNothingOutsideARequestOrWithoutASessionManager(string sScreen)
+        {
+            object oScreen = Create(sScreen);
+            Report(oScreen);
+            Assert.Empty(ReportInSession(oScreen, "OtherManager"));
         }
     }
 }
