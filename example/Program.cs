@@ -15,7 +15,7 @@ namespace Example
     {
         public static int Main(string[] args)
         {
-            if (args.Length < 3)
+            if (args.Length < 3 || Array.FindIndex(args, 3, sArg => sArg.IndexOf('=') < 0) >= 0)
             {
                 Console.WriteLine("usage: Example <screen class> <control id> <event name> [<data item>=<value> ...]");
                 return 1;
