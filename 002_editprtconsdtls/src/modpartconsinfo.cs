@@ -1954,7 +1954,7 @@ namespace editprtconsdtls_
             try
             {
                 //This method is used to fill up the Error in to the Message Object
-                ISessionManager sManager = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
+                ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // The session manager is read from the current request's session under the key
                 // "SessionManager", so this only records anything when called on a request thread
                 // that has a session.

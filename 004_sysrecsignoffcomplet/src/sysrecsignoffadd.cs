@@ -1912,7 +1912,7 @@ namespace sysrecsignoffcomplet_
                 // The session manager is read from the "SessionManager" key of the current HTTP
                 // session. If there is no current request, no session, or no such entry, the
                 // lookup fails, the catch below absorbs it, and no message is recorded.
-                ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 //get the message object
                 IMessage pIMsg = ISManager.GetMessageObject();
                 // The error number, the text and the method label are passed straight through. The
