@@ -2068,8 +2068,8 @@ namespace sysqckcomhis_
             // missing "SessionManager" key or a value of another type.
             try
             {
-                ISessionManager isMgrX = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage MsgObj = isMgrX.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage MsgObj = ISManager.GetMessageObject();
                 // The argument order is error number, message text, method label, an empty field,
                 // then "5". The method label is the first parameter of this method, not the
                 // second.

@@ -1940,13 +1940,13 @@ namespace recacexedet_
 		{
 			try
 			{
-				ISessionManager m_ISessionManager;
-				IMessage m_IMessage;
+				ISessionManager ISManager;
+				IMessage IMsg;
 
-				m_ISessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-				m_IMessage = m_ISessionManager.GetMessageObject();
-				m_IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg = ISManager.GetMessageObject();
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch
 			{

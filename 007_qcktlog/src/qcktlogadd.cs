@@ -1838,8 +1838,8 @@ namespace qcktlog_
 				// ASP.NET session. If there is no current request or session, or the entry is
 				// missing or of another type, the exception is swallowed by the empty catch below
 				// and no message is recorded.
-				ISessionManager ss = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage msgObj = ss.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage msgObj = ISManager.GetMessageObject();
 				// The message is appended with the given error number, text and method label, an
 				// empty fourth argument and the literal "5". Every failure logged through this
 				// class therefore carries the same "5" value.
