@@ -12,7 +12,7 @@ using Xunit;
 namespace Callouts.Tests
 {
     /// <summary>
-    /// One test a job of ../shared/JOBS.md, each run for all eight screens through the runtime's
+    /// One test for each thing a screen does, each run for all eight screens through the runtime's
     /// interfaces.
     /// </summary>
     public class CalloutTests
